@@ -1823,14 +1823,15 @@ namespace Shingles
 
         private void TextBox7_Changed(object sender, EventArgs e)
         {
-            // Unlike the other handlers, a non-numeric value here only moves focus and shows no
-            // message.
             if (Operators.CompareString(this.TextBox2.Text, "", false) != 0 & Operators.CompareString(this.TextBox5.Text, "", false) != 0 & Operators.CompareString(this.TextBox7.Text, "", false) != 0)
             {
 				if (Versioned.IsNumeric((object)this.TextBox5.Text) & Versioned.IsNumeric((object)this.TextBox2.Text) & Versioned.IsNumeric((object)this.TextBox7.Text))
 					this.Notes.Text = "Shingle Plate Height will be " + Conversions.ToString((Conversions.ToDecimal(this.TextBox2.Text) - 1m) * Conversions.ToDecimal(this.TextBox7.Text) + Conversions.ToDecimal(this.TextBox5.Text));
 				else
+				{
+					Interaction.MsgBox((object)"ERROR: Vertical Offset value is not numeric", MsgBoxStyle.OkOnly);
 					this.TextBox7.Focus();
+				}
 			}
 		}
 
