@@ -1839,8 +1839,7 @@ namespace Shingles
         {
             this.TextBox1.Text = "100";
             this.TextBox2.Text = "8";
-            // The restored value for TextBox17 is 0.06, which is not the designer default of 0.60.
-            this.TextBox17.Text = "0.06";
+            this.TextBox17.Text = "0.60";
             this.TextBox7.Text = "5.00";
             this.TextBox8.Text = "0.20";
             this.TextBox16.Text = "0.50";
