@@ -1865,10 +1865,8 @@ namespace Shingles
         {
             if (Operators.CompareString(this.TextBox2.Text, "", false) != 0 & Operators.CompareString(this.TextBox5.Text, "", false) != 0 & Operators.CompareString(this.TextBox7.Text, "", false) != 0)
             {
-				// This handler works out the same value as the plate-height preview but labels it
-				// differently.
 				if (Versioned.IsNumeric((object)this.TextBox5.Text) & Versioned.IsNumeric((object)this.TextBox2.Text) & Versioned.IsNumeric((object)this.TextBox7.Text))
-					this.Notes.Text = "Maximum Shingle Length will be " + Conversions.ToString((Conversions.ToDecimal(this.TextBox2.Text) - 1m) * Conversions.ToDecimal(this.TextBox7.Text) + Conversions.ToDecimal(this.TextBox5.Text));
+					this.Notes.Text = "Shingle Plate Height will be " + Conversions.ToString((Conversions.ToDecimal(this.TextBox2.Text) - 1m) * Conversions.ToDecimal(this.TextBox7.Text) + Conversions.ToDecimal(this.TextBox5.Text));
 				else
 				{
 					Interaction.MsgBox((object)"ERROR: Maximum Shingle Length value is not numeric", MsgBoxStyle.OkOnly);
