@@ -32,6 +32,8 @@ namespace Shingles.Tests
         {
             this.form.Close();
             this.form.Dispose();
+            // Lets Mono hand the window's destruction to X, so no test window stays on screen.
+            Application.DoEvents();
             Directory.Delete(this.folder, true);
         }
 
