@@ -219,7 +219,7 @@ namespace Shingles.Tests
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Shingles.exe");
             using (Process program = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false }))
             {
-                using (Process key = Process.Start("xdotool", "search --sync --name \"Shake Shingle Generator\" windowfocus --sync key space"))
+                using (Process key = Process.Start("xdotool", "search --sync --onlyvisible --name \"Shake Shingle Generator\" windowfocus --sync key space"))
                 {
                     key.WaitForExit(30000);
                 }
