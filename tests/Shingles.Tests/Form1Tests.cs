@@ -50,6 +50,7 @@ namespace Shingles.Tests
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != this.form && f.Visible);
                 if (dialog == null)
                     return;
+                // Mono's MessageBox form keeps its text in this field; file dialogs have none.
                 FieldInfo message = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (message != null)
                     seen.Add((string)message.GetValue(dialog));
