@@ -75,9 +75,15 @@ namespace Shingles.Tests
             return seen;
         }
 
+        // The parameter boxes: every TextBox but Notes.
+        private IEnumerable<TextBox> ParameterBoxes()
+        {
+            return this.form.Controls.OfType<TextBox>().Where(t => t.Name != "Notes");
+        }
+
         private Dictionary<string, string> Boxes()
         {
-            Dictionary<string, string> boxes = this.form.Controls.OfType<TextBox>().Where(t => t.Name != "Notes").ToDictionary(t => t.Name, t => t.Text);
+            Dictionary<string, string> boxes = this.ParameterBoxes().ToDictionary(t => t.Name, t => t.Text);
             boxes["CheckBox1"] = this.form.CheckBox1.Checked.ToString();
             return boxes;
         }
@@ -202,7 +208,7 @@ namespace Shingles.Tests
         public void RestorePutsBackTheStartingValues()
         {
             Dictionary<string, string> start = this.Boxes();
-            foreach (TextBox box in this.form.Controls.OfType<TextBox>().Where(t => t.Name != "Notes"))
+            foreach (TextBox box in this.ParameterBoxes())
                 box.Text = "9";
             this.form.CheckBox1.Checked = true;
             this.form.Button5.PerformClick();
