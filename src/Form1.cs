@@ -1698,111 +1698,117 @@ namespace Shingles
                     // which is safe because each handler opens and closes it within a single
                     // click.
                     FileSystem.FileOpen(1, this.OFID, OpenMode.Output);
-                    // The header lines begin with //, so OpenSCAD treats them as comments. They
-                    // record the exact inputs used for this output.
-                    FileSystem.PrintLine(1, "//Processing Shingles " + Conversions.ToString(DateAndTime.Today) + " " + Conversions.ToString(DateAndTime.TimeOfDay));
-                    FileSystem.PrintLine(1, "//");
-                    FileSystem.PrintLine(1, "//Shingle Plate Width = " + Conversions.ToString(this.ShingleRowWidth));
-                    FileSystem.PrintLine(1, "//Number of Rows = " + Conversions.ToString(this.RowsNeeded));
-                    FileSystem.PrintLine(1, "//Substrate Thickness = " + Conversions.ToString(this.SubstrateThickness));
-                    FileSystem.PrintLine(1, "//Minimum Shingle Width = " + Conversions.ToString(this.MinShingleWidth));
-                    FileSystem.PrintLine(1, "//Maximum Shingle Width = " + Conversions.ToString(this.MaxShingleWidth));
-                    FileSystem.PrintLine(1, "//Minimum Shingle Length = " + Conversions.ToString(this.MinShingleLength));
-                    FileSystem.PrintLine(1, "//Maximum Shingle Length = " + Conversions.ToString(this.MaxShingleLength));
-                    FileSystem.PrintLine(1, "//Minimum Shingle Thickness = " + Conversions.ToString(this.MinShingleThickness));
-                    FileSystem.PrintLine(1, "//Maximum Shingle Thickness = " + Conversions.ToString(this.MaxShingleThickness));
-                    FileSystem.PrintLine(1, "//Vertical Offset = " + Conversions.ToString(this.VerticalOffset));
-                    FileSystem.PrintLine(1, "//Minimum Horizontal Offset  = " + Conversions.ToString(this.MinHorizontalOffset));
-                    FileSystem.PrintLine(1, "//Maximum Horizontal Offset = " + Conversions.ToString(this.MaxHorizontalOffset));
-                    FileSystem.PrintLine(1, "//Shingle Pitch = " + Conversions.ToString(this.ShinglePitch));
-                    FileSystem.PrintLine(1, "//Shingles Ragged Right Check Status = " + Conversions.ToString(this.CheckBox1.Checked));
-                    FileSystem.PrintLine(1, "//");
-                    // RowYOffset starts one VerticalOffset below MaxShingleLength, because the row
-                    // loop adds VerticalOffset before it writes each row. The first row therefore
-                    // sits at MaxShingleLength; with the defaults it is 6.90.
-                    this.RowYOffset = this.MaxShingleLength - this.VerticalOffset;
-                    this.SubstrateWidth = this.ShingleRowWidth;
-                    // The base is shifted forward by half the maximum shingle length, so it begins
-                    // under the lower part of the first row. With a maximum of 6.90 the shift is
-                    // 3.45.
-                    this.SubstrateOffset = new decimal(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.MaxShingleLength) / 2.0);
-                    FileSystem.PrintLine(1, "translate([0, " + Conversions.ToString(this.SubstrateOffset) + ", 0])");
-                    // The base depth is (rows − 1) × VerticalOffset + MaxShingleLength / 2. With
-                    // the defaults it is 7 × 5.00 + 3.45 = 38.45. A row count of zero gives a
-                    // negative depth.
-                    FileSystem.PrintLine(1, "{cube([" + Conversions.ToString(this.SubstrateWidth) + ", " + Conversions.ToString(Conversions.ToDouble(this.VerticalOffset * checked(this.RowsNeeded - 1)) + Conversions.ToDouble(this.MaxShingleLength) / 2.0) + ", " + Conversions.ToString(this.SubstrateThickness) + "]);}");
-                    FileSystem.PrintLine(1, "");
-                    int rowsNeeded = this.RowsNeeded;
-                    // Rows are numbered from 1 so that the parity check and the written "Row
-                    // Number" start at 1.
-                    for (this.I = 1; this.I <= rowsNeeded; this.I = checked(this.I + 1))
+                    try
                     {
-                        this.RowYOffset += this.VerticalOffset;
+                        // The header lines begin with //, so OpenSCAD treats them as comments. They
+                        // record the exact inputs used for this output.
+                        FileSystem.PrintLine(1, "//Processing Shingles " + Conversions.ToString(DateAndTime.Today) + " " + Conversions.ToString(DateAndTime.TimeOfDay));
+                        FileSystem.PrintLine(1, "//");
+                        FileSystem.PrintLine(1, "//Shingle Plate Width = " + Conversions.ToString(this.ShingleRowWidth));
+                        FileSystem.PrintLine(1, "//Number of Rows = " + Conversions.ToString(this.RowsNeeded));
+                        FileSystem.PrintLine(1, "//Substrate Thickness = " + Conversions.ToString(this.SubstrateThickness));
+                        FileSystem.PrintLine(1, "//Minimum Shingle Width = " + Conversions.ToString(this.MinShingleWidth));
+                        FileSystem.PrintLine(1, "//Maximum Shingle Width = " + Conversions.ToString(this.MaxShingleWidth));
+                        FileSystem.PrintLine(1, "//Minimum Shingle Length = " + Conversions.ToString(this.MinShingleLength));
+                        FileSystem.PrintLine(1, "//Maximum Shingle Length = " + Conversions.ToString(this.MaxShingleLength));
+                        FileSystem.PrintLine(1, "//Minimum Shingle Thickness = " + Conversions.ToString(this.MinShingleThickness));
+                        FileSystem.PrintLine(1, "//Maximum Shingle Thickness = " + Conversions.ToString(this.MaxShingleThickness));
+                        FileSystem.PrintLine(1, "//Vertical Offset = " + Conversions.ToString(this.VerticalOffset));
+                        FileSystem.PrintLine(1, "//Minimum Horizontal Offset  = " + Conversions.ToString(this.MinHorizontalOffset));
+                        FileSystem.PrintLine(1, "//Maximum Horizontal Offset = " + Conversions.ToString(this.MaxHorizontalOffset));
+                        FileSystem.PrintLine(1, "//Shingle Pitch = " + Conversions.ToString(this.ShinglePitch));
+                        FileSystem.PrintLine(1, "//Shingles Ragged Right Check Status = " + Conversions.ToString(this.CheckBox1.Checked));
+                        FileSystem.PrintLine(1, "//");
+                        // RowYOffset starts one VerticalOffset below MaxShingleLength, because the row
+                        // loop adds VerticalOffset before it writes each row. The first row therefore
+                        // sits at MaxShingleLength; with the defaults it is 6.90.
+                        this.RowYOffset = this.MaxShingleLength - this.VerticalOffset;
+                        this.SubstrateWidth = this.ShingleRowWidth;
+                        // The base is shifted forward by half the maximum shingle length, so it begins
+                        // under the lower part of the first row. With a maximum of 6.90 the shift is
+                        // 3.45.
+                        this.SubstrateOffset = new decimal(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.MaxShingleLength) / 2.0);
+                        FileSystem.PrintLine(1, "translate([0, " + Conversions.ToString(this.SubstrateOffset) + ", 0])");
+                        // The base depth is (rows − 1) × VerticalOffset + MaxShingleLength / 2. With
+                        // the defaults it is 7 × 5.00 + 3.45 = 38.45. A row count of zero gives a
+                        // negative depth.
+                        FileSystem.PrintLine(1, "{cube([" + Conversions.ToString(this.SubstrateWidth) + ", " + Conversions.ToString(Conversions.ToDouble(this.VerticalOffset * checked(this.RowsNeeded - 1)) + Conversions.ToDouble(this.MaxShingleLength) / 2.0) + ", " + Conversions.ToString(this.SubstrateThickness) + "]);}");
                         FileSystem.PrintLine(1, "");
-                        FileSystem.PrintLine(1, "");
-                        FileSystem.PrintLine(1, "");
-                        FileSystem.PrintLine(1, "//Row Number " + Conversions.ToString(this.I));
-                        FileSystem.PrintLine(1, "//  RowYOffset = " + Conversions.ToString(this.RowYOffset));
-                        // These counters reset for each row. ShingleOrdinalePosition and
-                        // ShingleCountInRow both reach 1 only on a row's first shingle.
-                        this.LeftEdge = 0M;
-                        this.ShingleOrdinalePosition = 0;
-                        this.ShingleCountInRow = 0;
-                        while (decimal.Compare(this.LeftEdge, this.ShingleRowWidth) < 0)
+                        int rowsNeeded = this.RowsNeeded;
+                        // Rows are numbered from 1 so that the parity check and the written "Row
+                        // Number" start at 1.
+                        for (this.I = 1; this.I <= rowsNeeded; this.I = checked(this.I + 1))
                         {
-                            this.ShingleOrdinalePosition = checked(this.ShingleOrdinalePosition + 1);
-                            this.ShingleCountInRow = checked(this.ShingleCountInRow + 1);
-                            // Each random draw is the minimum plus Rnd() times the span, so it
-                            // falls between min and max as long as max is at least min. With the
-                            // defaults of 2.00 and 3.50, a draw of 0.4 gives 2.00 + 0.4 × 1.5 =
-                            // 2.6. The draw goes through single precision, so the decimal that is
-                            // written can carry float rounding digits.
-                            this.ThisWidth = new decimal(Conversions.ToSingle(this.MinShingleWidth) + VBMath.Rnd() * Conversions.ToSingle(this.MaxShingleWidth - this.MinShingleWidth));
-                            this.ThisLength = new decimal(Conversions.ToSingle(this.MinShingleLength) + VBMath.Rnd() * Conversions.ToSingle(this.MaxShingleLength - this.MinShingleLength));
-                            this.ThisThickness = new decimal(Conversions.ToSingle(this.MinShingleThickness) + VBMath.Rnd() * Conversions.ToSingle(this.MaxShingleThickness - this.MinShingleThickness));
-                            this.ThisHorizontalOffset = new decimal(Conversions.ToSingle(this.MinHorizontalOffset) + VBMath.Rnd() * Conversions.ToSingle(this.MaxHorizontalOffset - this.MinHorizontalOffset));
-                            // The first shingle in every row is trimmed to a random share between
-                            // 20% and 100% of its drawn width, so rows do not all start on the
-                            // same edge. For example, a width of 3.0 with Rnd() = 0.5 gives 0.5 ×
-                            // 0.8 × 3.0 + 3.0 × 0.2 = 1.8.
-                            if (this.ShingleOrdinalePosition == 1)
-                                this.ThisWidth = new decimal(VBMath.Rnd() * 0.8 * Conversions.ToDouble(this.ThisWidth) + Conversions.ToDouble(this.ThisWidth) * 0.2);
-                            // The parity comes from the row number I, not from the shingle.
-                            // Even-numbered rows then also halve their first shingle, which
-                            // staggers the joints against the odd rows.
-                            this.ShingleOddOrEven = Conversions.ToInteger(this.OddOrEven((object)this.I));
-                            // The first-shingle trim above has already run, so an even row's first
-                            // shingle ends up between 10% and 50% of its drawn width.
-                            if (this.ShingleOddOrEven == 0 & this.ShingleCountInRow == 1)
-                                this.ThisWidth = new decimal(Conversions.ToDouble(this.ThisWidth) / 2.0);
+                            this.RowYOffset += this.VerticalOffset;
                             FileSystem.PrintLine(1, "");
-                            // A shingle that would run past the plate width is cut back to end
-                            // exactly at the right edge. When the ragged-right box is checked, it
-                            // is left at full width and overhangs instead.
-                            if (decimal.Compare(this.LeftEdge + this.ThisWidth, this.ShingleRowWidth) > 0)
+                            FileSystem.PrintLine(1, "");
+                            FileSystem.PrintLine(1, "");
+                            FileSystem.PrintLine(1, "//Row Number " + Conversions.ToString(this.I));
+                            FileSystem.PrintLine(1, "//  RowYOffset = " + Conversions.ToString(this.RowYOffset));
+                            // These counters reset for each row. ShingleOrdinalePosition and
+                            // ShingleCountInRow both reach 1 only on a row's first shingle.
+                            this.LeftEdge = 0M;
+                            this.ShingleOrdinalePosition = 0;
+                            this.ShingleCountInRow = 0;
+                            while (decimal.Compare(this.LeftEdge, this.ShingleRowWidth) < 0)
                             {
-                                if (!this.CheckBox1.Checked)
-                                    this.ThisWidth = this.ShingleRowWidth - this.LeftEdge;
+                                this.ShingleOrdinalePosition = checked(this.ShingleOrdinalePosition + 1);
+                                this.ShingleCountInRow = checked(this.ShingleCountInRow + 1);
+                                // Each random draw is the minimum plus Rnd() times the span, so it
+                                // falls between min and max as long as max is at least min. With the
+                                // defaults of 2.00 and 3.50, a draw of 0.4 gives 2.00 + 0.4 × 1.5 =
+                                // 2.6. The draw goes through single precision, so the decimal that is
+                                // written can carry float rounding digits.
+                                this.ThisWidth = new decimal(Conversions.ToSingle(this.MinShingleWidth) + VBMath.Rnd() * Conversions.ToSingle(this.MaxShingleWidth - this.MinShingleWidth));
+                                this.ThisLength = new decimal(Conversions.ToSingle(this.MinShingleLength) + VBMath.Rnd() * Conversions.ToSingle(this.MaxShingleLength - this.MinShingleLength));
+                                this.ThisThickness = new decimal(Conversions.ToSingle(this.MinShingleThickness) + VBMath.Rnd() * Conversions.ToSingle(this.MaxShingleThickness - this.MinShingleThickness));
+                                this.ThisHorizontalOffset = new decimal(Conversions.ToSingle(this.MinHorizontalOffset) + VBMath.Rnd() * Conversions.ToSingle(this.MaxHorizontalOffset - this.MinHorizontalOffset));
+                                // The first shingle in every row is trimmed to a random share between
+                                // 20% and 100% of its drawn width, so rows do not all start on the
+                                // same edge. For example, a width of 3.0 with Rnd() = 0.5 gives 0.5 ×
+                                // 0.8 × 3.0 + 3.0 × 0.2 = 1.8.
+                                if (this.ShingleOrdinalePosition == 1)
+                                    this.ThisWidth = new decimal(VBMath.Rnd() * 0.8 * Conversions.ToDouble(this.ThisWidth) + Conversions.ToDouble(this.ThisWidth) * 0.2);
+                                // The parity comes from the row number I, not from the shingle.
+                                // Even-numbered rows then also halve their first shingle, which
+                                // staggers the joints against the odd rows.
+                                this.ShingleOddOrEven = Conversions.ToInteger(this.OddOrEven((object)this.I));
+                                // The first-shingle trim above has already run, so an even row's first
+                                // shingle ends up between 10% and 50% of its drawn width.
+                                if (this.ShingleOddOrEven == 0 & this.ShingleCountInRow == 1)
+                                    this.ThisWidth = new decimal(Conversions.ToDouble(this.ThisWidth) / 2.0);
+                                FileSystem.PrintLine(1, "");
+                                // A shingle that would run past the plate width is cut back to end
+                                // exactly at the right edge. When the ragged-right box is checked, it
+                                // is left at full width and overhangs instead.
+                                if (decimal.Compare(this.LeftEdge + this.ThisWidth, this.ShingleRowWidth) > 0)
+                                {
+                                    if (!this.CheckBox1.Checked)
+                                        this.ThisWidth = this.ShingleRowWidth - this.LeftEdge;
+                                }
+                                // Shingles are lifted to 75% of the base thickness, so they sink a
+                                // quarter of the way into the base and the two solids overlap instead
+                                // of only touching.
+                                FileSystem.PrintLine(1, "translate([" + Conversions.ToString(this.LeftEdge) + ", " + Conversions.ToString(this.RowYOffset) + ", " + Conversions.ToString(Conversions.ToDouble(this.SubstrateThickness) * 0.75) + "])");
+                                // A pitch of 0 stands a shingle up at 90° about X, and larger pitches
+                                // tilt it back toward the base. The default of 7 gives
+                                // rotate([83,0,0]).
+                                FileSystem.PrintLine(1, "rotate([" + Conversions.ToString(new decimal(90L) - this.ShinglePitch) + ",0,0])");
+                                // In the cube, width runs along X, thickness along Y and length along
+                                // Z. The rotation then lays length mostly along Y, down the roof.
+                                FileSystem.PrintLine(1, "   {cube([" + Conversions.ToString(this.ThisWidth) + ", " + Conversions.ToString(this.ThisThickness) + ", " + Conversions.ToString(this.ThisLength) + "]);}");
+                                // The next shingle starts after this one's width plus a random gap.
+                                // The loop ends once LeftEdge reaches ShingleRowWidth, so a zero or
+                                // negative width and gap sum would keep it running forever.
+                                this.LeftEdge = this.LeftEdge + this.ThisWidth + this.ThisHorizontalOffset;
+                                this.ShingleCount = checked(this.ShingleCount + 1);
                             }
-                            // Shingles are lifted to 75% of the base thickness, so they sink a
-                            // quarter of the way into the base and the two solids overlap instead
-                            // of only touching.
-                            FileSystem.PrintLine(1, "translate([" + Conversions.ToString(this.LeftEdge) + ", " + Conversions.ToString(this.RowYOffset) + ", " + Conversions.ToString(Conversions.ToDouble(this.SubstrateThickness) * 0.75) + "])");
-                            // A pitch of 0 stands a shingle up at 90° about X, and larger pitches
-                            // tilt it back toward the base. The default of 7 gives
-                            // rotate([83,0,0]).
-                            FileSystem.PrintLine(1, "rotate([" + Conversions.ToString(new decimal(90L) - this.ShinglePitch) + ",0,0])");
-                            // In the cube, width runs along X, thickness along Y and length along
-                            // Z. The rotation then lays length mostly along Y, down the roof.
-                            FileSystem.PrintLine(1, "   {cube([" + Conversions.ToString(this.ThisWidth) + ", " + Conversions.ToString(this.ThisThickness) + ", " + Conversions.ToString(this.ThisLength) + "]);}");
-                            // The next shingle starts after this one's width plus a random gap.
-                            // The loop ends once LeftEdge reaches ShingleRowWidth, so a zero or
-                            // negative width and gap sum would keep it running forever.
-                            this.LeftEdge = this.LeftEdge + this.ThisWidth + this.ThisHorizontalOffset;
-                            this.ShingleCount = checked(this.ShingleCount + 1);
                         }
                     }
-                    FileSystem.FileClose(new int[] { 1 });
+                    finally
+                    {
+                        FileSystem.FileClose(new int[] { 1 });
+                    }
                     this.Notes.Text = this.Notes.Text + this.crlf + "Shingle Count = " + Conversions.ToString(this.ShingleCount);
                     this.Notes.Text = this.Notes.Text + this.crlf + "Process completed";
                 }
@@ -1935,53 +1941,59 @@ namespace Shingles
             if (My.MyProject.Computer.FileSystem.FileExists(this.OFID))
             {
                 FileSystem.FileOpen(1, this.OFID, OpenMode.Input);
-                while (!FileSystem.EOF(1))
+                try
                 {
-                    // Input reads one comma-separated field at a time. The saved lines contain no
-                    // commas, so each field is one Name|Value line.
-                    FileSystem.Input(1, ref Expression1);
-                    num = Strings.InStr(Expression1, "|", CompareMethod.Binary);
-                    if (num > 0)
+                    while (!FileSystem.EOF(1))
                     {
-                        // Source is the text before the first |, and Right is up to 999 characters
-                        // after it.
-                        Source = Strings.Mid(Expression1, 1, checked(num - 1));
-                        Right = Strings.Mid(Expression1, checked(num + 1), 999);
-                    }
-                    else
-                        Interaction.MsgBox((object)("Illegal Configuration Input Line " + Expression1 + "."), MsgBoxStyle.OkOnly);
-                    // Only names that start with TextBox or CheckBox are applied, matched exactly
-                    // by control name. This means the Notes box is never overwritten by a load.
-                    if (Operators.CompareString(Strings.Mid(Source, 1, 7), "TextBox", false) == 0)
-                    {
-                        foreach (TextBox textBox in this.Controls.OfType<TextBox>())
+                        // Input reads one comma-separated field at a time. The saved lines contain no
+                        // commas, so each field is one Name|Value line.
+                        FileSystem.Input(1, ref Expression1);
+                        num = Strings.InStr(Expression1, "|", CompareMethod.Binary);
+                        if (num > 0)
                         {
-                            TextBox item = textBox;
-                            control = item.Name;
-                            if (Operators.CompareString(control, Source, false) == 0)
-                                item.Text = Right;
+                            // Source is the text before the first |, and Right is up to 999 characters
+                            // after it.
+                            Source = Strings.Mid(Expression1, 1, checked(num - 1));
+                            Right = Strings.Mid(Expression1, checked(num + 1), 999);
                         }
-                    }
-                    if (Operators.CompareString(Strings.Mid(Source, 1, 8), "CheckBox", false) == 0)
-                    {
-                        foreach (CheckBox checkBox in this.Controls.OfType<CheckBox>())
+                        else
+                            Interaction.MsgBox((object)("Illegal Configuration Input Line " + Expression1 + "."), MsgBoxStyle.OkOnly);
+                        // Only names that start with TextBox or CheckBox are applied, matched exactly
+                        // by control name. This means the Notes box is never overwritten by a load.
+                        if (Operators.CompareString(Strings.Mid(Source, 1, 7), "TextBox", false) == 0)
                         {
-                            CheckBox item = checkBox;
-                            control = item.Name;
-                            if (Operators.CompareString(control, Source, false) == 0)
+                            foreach (TextBox textBox in this.Controls.OfType<TextBox>())
                             {
-                                // Any value other than Checked or Unchecked leaves the box
-                                // unchanged.
-                                if (Operators.CompareString(Right, "Checked", false) == 0)
-                                    item.Checked = true;
-                                if (Operators.CompareString(Right, "Unchecked", false) == 0)
-                                    item.Checked = false;
+                                TextBox item = textBox;
+                                control = item.Name;
+                                if (Operators.CompareString(control, Source, false) == 0)
+                                    item.Text = Right;
                             }
                         }
+                        if (Operators.CompareString(Strings.Mid(Source, 1, 8), "CheckBox", false) == 0)
+                        {
+                            foreach (CheckBox checkBox in this.Controls.OfType<CheckBox>())
+                            {
+                                CheckBox item = checkBox;
+                                control = item.Name;
+                                if (Operators.CompareString(control, Source, false) == 0)
+                                {
+                                    // Any value other than Checked or Unchecked leaves the box
+                                    // unchanged.
+                                    if (Operators.CompareString(Right, "Checked", false) == 0)
+                                        item.Checked = true;
+                                    if (Operators.CompareString(Right, "Unchecked", false) == 0)
+                                        item.Checked = false;
+                                }
+                            }
+                        }
+                        this.Notes.Text = "Parameters Reloaded";
                     }
-                    this.Notes.Text = "Parameters Reloaded";
                 }
-                FileSystem.FileClose(new int[] { 1 });
+                finally
+                {
+                    FileSystem.FileClose(new int[] { 1 });
+                }
             }
         }
 
