@@ -1539,7 +1539,7 @@ namespace Shingles
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            Interaction.MsgBox((object)this.TextBox1.Text, MsgBoxStyle.OkOnly);
+            Interaction.MsgBox(this.TextBox1.Text, MsgBoxStyle.OkOnly);
         }
 
         private void Label2_Click(object sender, EventArgs e)
@@ -1554,11 +1554,11 @@ namespace Shingles
             // is empty.
             if (Operators.CompareString(this.TextBox2.Text, "", false) != 0 & Operators.CompareString(this.TextBox5.Text, "", false) != 0 & Operators.CompareString(this.TextBox7.Text, "", false) != 0)
             {
-				if (Versioned.IsNumeric((object)this.TextBox2.Text) & Versioned.IsNumeric((object)this.TextBox5.Text) & Versioned.IsNumeric((object)this.TextBox7.Text))
+				if (Versioned.IsNumeric(this.TextBox2.Text) & Versioned.IsNumeric(this.TextBox5.Text) & Versioned.IsNumeric(this.TextBox7.Text))
 					this.Notes.Text = "Shingle Plate Height will be " + Conversions.ToString((Conversions.ToDecimal(this.TextBox2.Text) - 1m) * Conversions.ToDecimal(this.TextBox7.Text) + Conversions.ToDecimal(this.TextBox5.Text));
 				else
 				{
-					Interaction.MsgBox((object)"ERROR: Number of Rows value is not numeric", MsgBoxStyle.OkOnly);
+					Interaction.MsgBox("ERROR: Number of Rows value is not numeric", MsgBoxStyle.OkOnly);
 					this.TextBox2.Focus();
 				}
 			}
@@ -1576,108 +1576,108 @@ namespace Shingles
             this.ErrorFlag = false;
             this.Notes.Text = "";
             this.ShingleCount = 0;
-            if (Versioned.IsNumeric((object)this.TextBox4.Text))
+            if (Versioned.IsNumeric(this.TextBox4.Text))
                 this.MinShingleWidth = Conversions.ToDecimal(this.TextBox4.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Minimum Shingle Width value is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Minimum Shingle Width value is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox4.Focus();
             }
-            if (Versioned.IsNumeric((object)this.TextBox3.Text))
+            if (Versioned.IsNumeric(this.TextBox3.Text))
                 this.MaxShingleWidth = Conversions.ToDecimal(this.TextBox3.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Maximum Shingle Width value is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Maximum Shingle Width value is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox3.Focus();
             }
-            if (Versioned.IsNumeric((object)this.TextBox6.Text))
+            if (Versioned.IsNumeric(this.TextBox6.Text))
                 this.MinShingleLength = Conversions.ToDecimal(this.TextBox6.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Minimum Shingle Length value is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Minimum Shingle Length value is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox6.Focus();
             }
-            if (Versioned.IsNumeric((object)this.TextBox5.Text))
+            if (Versioned.IsNumeric(this.TextBox5.Text))
                 this.MaxShingleLength = Conversions.ToDecimal(this.TextBox5.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Maximum Shingle Length value is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Maximum Shingle Length value is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox5.Focus();
             }
-            if (Versioned.IsNumeric((object)this.TextBox1.Text))
+            if (Versioned.IsNumeric(this.TextBox1.Text))
                 this.ShingleRowWidth = Conversions.ToDecimal(this.TextBox1.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Shingle Row Width value is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Shingle Row Width value is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox1.Focus();
             }
             // Conversions.ToInteger rounds a fractional row count instead of rejecting it.
-            if (Versioned.IsNumeric((object)this.TextBox2.Text))
+            if (Versioned.IsNumeric(this.TextBox2.Text))
                 this.RowsNeeded = Conversions.ToInteger(this.TextBox2.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Number of Rows is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Number of Rows is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox2.Focus();
             }
-            if (Versioned.IsNumeric((object)this.TextBox7.Text))
+            if (Versioned.IsNumeric(this.TextBox7.Text))
                 this.VerticalOffset = Conversions.ToDecimal(this.TextBox7.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Vertical Offset is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Vertical Offset is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox7.Focus();
             }
-            if (Versioned.IsNumeric((object)this.TextBox8.Text))
+            if (Versioned.IsNumeric(this.TextBox8.Text))
                 this.MinHorizontalOffset = Conversions.ToDecimal(this.TextBox8.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Minimum Horizontal Offset is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Minimum Horizontal Offset is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox8.Focus();
             }
-            if (Versioned.IsNumeric((object)this.TextBox16.Text))
+            if (Versioned.IsNumeric(this.TextBox16.Text))
                 this.MaxHorizontalOffset = Conversions.ToDecimal(this.TextBox16.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Maximum Horizontal Offset is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Maximum Horizontal Offset is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox16.Focus();
             }
-            if (Versioned.IsNumeric((object)this.TextBox15.Text))
+            if (Versioned.IsNumeric(this.TextBox15.Text))
                 this.MinShingleThickness = Conversions.ToDecimal(this.TextBox15.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Minimum Shingle Thickness is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Minimum Shingle Thickness is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox15.Focus();
             }
-            if (Versioned.IsNumeric((object)this.TextBox14.Text))
+            if (Versioned.IsNumeric(this.TextBox14.Text))
                 this.MaxShingleThickness = Conversions.ToDecimal(this.TextBox14.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Maximum Shingle Thickness is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Maximum Shingle Thickness is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox14.Focus();
             }
-            if (Versioned.IsNumeric((object)this.TextBox11.Text))
+            if (Versioned.IsNumeric(this.TextBox11.Text))
                 this.ShinglePitch = Conversions.ToDecimal(this.TextBox11.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Shingle Pitch is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Shingle Pitch is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox11.Focus();
             }
-            if (Versioned.IsNumeric((object)this.TextBox17.Text))
+            if (Versioned.IsNumeric(this.TextBox17.Text))
                 this.SubstrateThickness = Conversions.ToDecimal(this.TextBox17.Text);
             else
             {
-                Interaction.MsgBox((object)"ERROR: Substrate Thickness is not numeric.", MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("ERROR: Substrate Thickness is not numeric.", MsgBoxStyle.OkOnly);
                 this.ErrorFlag = true;
                 this.TextBox17.Focus();
             }
@@ -1727,7 +1727,7 @@ namespace Shingles
                         // The base is shifted forward by half the maximum shingle length, so it begins
                         // under the lower part of the first row. With a maximum of 6.90 the shift is
                         // 3.45.
-                        this.SubstrateOffset = new decimal(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.MaxShingleLength) / 2.0);
+                        this.SubstrateOffset = new decimal(Conversions.ToDouble(this.MaxShingleLength) / 2.0);
                         FileSystem.PrintLine(1, "translate([0, " + Conversions.ToString(this.SubstrateOffset) + ", 0])");
                         // The base depth is (rows − 1) × VerticalOffset + MaxShingleLength / 2. With
                         // the defaults it is 7 × 5.00 + 3.45 = 38.45. A row count of zero gives a
@@ -1772,7 +1772,7 @@ namespace Shingles
                                 // The parity comes from the row number I, not from the shingle.
                                 // Even-numbered rows then also halve their first shingle, which
                                 // staggers the joints against the odd rows.
-                                this.ShingleOddOrEven = Conversions.ToInteger(this.OddOrEven((object)this.I));
+                                this.ShingleOddOrEven = Conversions.ToInteger(this.OddOrEven(this.I));
                                 // The first-shingle trim above has already run, so an even row's first
                                 // shingle ends up between 10% and 50% of its drawn width.
                                 if (this.ShingleOddOrEven == 0 & this.ShingleCountInRow == 1)
@@ -1793,7 +1793,7 @@ namespace Shingles
                                 // A pitch of 0 stands a shingle up at 90° about X, and larger pitches
                                 // tilt it back toward the base. The default of 7 gives
                                 // rotate([83,0,0]).
-                                FileSystem.PrintLine(1, "rotate([" + Conversions.ToString(new decimal(90L) - this.ShinglePitch) + ",0,0])");
+                                FileSystem.PrintLine(1, "rotate([" + Conversions.ToString(90m - this.ShinglePitch) + ",0,0])");
                                 // In the cube, width runs along X, thickness along Y and length along
                                 // Z. The rotation then lays length mostly along Y, down the roof.
                                 FileSystem.PrintLine(1, "   {cube([" + Conversions.ToString(this.ThisWidth) + ", " + Conversions.ToString(this.ThisThickness) + ", " + Conversions.ToString(this.ThisLength) + "]);}");
@@ -1807,7 +1807,7 @@ namespace Shingles
                     }
                     finally
                     {
-                        FileSystem.FileClose(new int[] { 1 });
+                        FileSystem.FileClose(1);
                     }
                     this.Notes.Text = this.Notes.Text + this.crlf + "Shingle Count = " + Conversions.ToString(this.ShingleCount);
                     this.Notes.Text = this.Notes.Text + this.crlf + "Process completed";
@@ -1831,11 +1831,11 @@ namespace Shingles
         {
             if (Operators.CompareString(this.TextBox2.Text, "", false) != 0 & Operators.CompareString(this.TextBox5.Text, "", false) != 0 & Operators.CompareString(this.TextBox7.Text, "", false) != 0)
             {
-				if (Versioned.IsNumeric((object)this.TextBox5.Text) & Versioned.IsNumeric((object)this.TextBox2.Text) & Versioned.IsNumeric((object)this.TextBox7.Text))
+				if (Versioned.IsNumeric(this.TextBox5.Text) & Versioned.IsNumeric(this.TextBox2.Text) & Versioned.IsNumeric(this.TextBox7.Text))
 					this.Notes.Text = "Shingle Plate Height will be " + Conversions.ToString((Conversions.ToDecimal(this.TextBox2.Text) - 1m) * Conversions.ToDecimal(this.TextBox7.Text) + Conversions.ToDecimal(this.TextBox5.Text));
 				else
 				{
-					Interaction.MsgBox((object)"ERROR: Vertical Offset value is not numeric", MsgBoxStyle.OkOnly);
+					Interaction.MsgBox("ERROR: Vertical Offset value is not numeric", MsgBoxStyle.OkOnly);
 					this.TextBox7.Focus();
 				}
 			}
@@ -1871,11 +1871,11 @@ namespace Shingles
         {
             if (Operators.CompareString(this.TextBox2.Text, "", false) != 0 & Operators.CompareString(this.TextBox5.Text, "", false) != 0 & Operators.CompareString(this.TextBox7.Text, "", false) != 0)
             {
-				if (Versioned.IsNumeric((object)this.TextBox5.Text) & Versioned.IsNumeric((object)this.TextBox2.Text) & Versioned.IsNumeric((object)this.TextBox7.Text))
+				if (Versioned.IsNumeric(this.TextBox5.Text) & Versioned.IsNumeric(this.TextBox2.Text) & Versioned.IsNumeric(this.TextBox7.Text))
 					this.Notes.Text = "Shingle Plate Height will be " + Conversions.ToString((Conversions.ToDecimal(this.TextBox2.Text) - 1m) * Conversions.ToDecimal(this.TextBox7.Text) + Conversions.ToDecimal(this.TextBox5.Text));
 				else
 				{
-					Interaction.MsgBox((object)"ERROR: Maximum Shingle Length value is not numeric", MsgBoxStyle.OkOnly);
+					Interaction.MsgBox("ERROR: Maximum Shingle Length value is not numeric", MsgBoxStyle.OkOnly);
 					this.TextBox5.Focus();
 				}
 			}
@@ -1894,7 +1894,7 @@ namespace Shingles
             this.Label11.Text = this.version;
             // The preview runs once when the form loads, so Notes shows a height before the user
             // edits anything.
-            if (Versioned.IsNumeric((object)this.TextBox5.Text) & Versioned.IsNumeric((object)this.TextBox2.Text) & Versioned.IsNumeric((object)this.TextBox7.Text))
+            if (Versioned.IsNumeric(this.TextBox5.Text) & Versioned.IsNumeric(this.TextBox2.Text) & Versioned.IsNumeric(this.TextBox7.Text))
                 this.Notes.Text = "Shingle Plate Height will be " + Conversions.ToString((Conversions.ToDecimal(this.TextBox2.Text) - 1m) * Conversions.ToDecimal(this.TextBox7.Text) + Conversions.ToDecimal(this.TextBox5.Text));
         }
 
@@ -1957,7 +1957,7 @@ namespace Shingles
                             Right = Strings.Mid(Expression1, checked(num + 1), 999);
                         }
                         else
-                            Interaction.MsgBox((object)("Illegal Configuration Input Line " + Expression1 + "."), MsgBoxStyle.OkOnly);
+                            Interaction.MsgBox("Illegal Configuration Input Line " + Expression1 + ".", MsgBoxStyle.OkOnly);
                         // Only names that start with TextBox or CheckBox are applied, matched exactly
                         // by control name. This means the Notes box is never overwritten by a load.
                         if (Operators.CompareString(Strings.Mid(Source, 1, 7), "TextBox", false) == 0)
@@ -1992,7 +1992,7 @@ namespace Shingles
                 }
                 finally
                 {
-                    FileSystem.FileClose(new int[] { 1 });
+                    FileSystem.FileClose(1);
                 }
             }
         }
@@ -2038,7 +2038,7 @@ namespace Shingles
                     FileSystem.PrintLine(1, checkBox1_1.Name + "|" + Expression);
                 }
                 this.Notes.Text = "Parameters Saved to " + this.OFID;
-                FileSystem.FileClose(new int[] { 1 });
+                FileSystem.FileClose(1);
             }
         }
 	}
