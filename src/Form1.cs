@@ -1734,10 +1734,9 @@ namespace Shingles
                         // negative depth.
                         FileSystem.PrintLine(1, "{cube([" + Conversions.ToString(this.SubstrateWidth) + ", " + Conversions.ToString(Conversions.ToDouble(this.VerticalOffset * checked(this.RowsNeeded - 1)) + Conversions.ToDouble(this.MaxShingleLength) / 2.0) + ", " + Conversions.ToString(this.SubstrateThickness) + "]);}");
                         FileSystem.PrintLine(1, "");
-                        int rowsNeeded = this.RowsNeeded;
                         // Rows are numbered from 1 so that the parity check and the written "Row
                         // Number" start at 1.
-                        for (this.I = 1; this.I <= rowsNeeded; this.I = checked(this.I + 1))
+                        for (this.I = 1; this.I <= this.RowsNeeded; this.I = checked(this.I + 1))
                         {
                             this.RowYOffset += this.VerticalOffset;
                             FileSystem.PrintLine(1, "");
@@ -1927,7 +1926,6 @@ namespace Shingles
         {
             string Expression1 = "";
             string Source = "";
-            string control = "";
             string Right = "";
             int num;
             this.OpenFileDialog1.FileName = "*.CFG";
@@ -1964,26 +1962,22 @@ namespace Shingles
                         {
                             foreach (TextBox textBox in this.Controls.OfType<TextBox>())
                             {
-                                TextBox item = textBox;
-                                control = item.Name;
-                                if (Operators.CompareString(control, Source, false) == 0)
-                                    item.Text = Right;
+                                if (Operators.CompareString(textBox.Name, Source, false) == 0)
+                                    textBox.Text = Right;
                             }
                         }
                         if (Operators.CompareString(Strings.Mid(Source, 1, 8), "CheckBox", false) == 0)
                         {
                             foreach (CheckBox checkBox in this.Controls.OfType<CheckBox>())
                             {
-                                CheckBox item = checkBox;
-                                control = item.Name;
-                                if (Operators.CompareString(control, Source, false) == 0)
+                                if (Operators.CompareString(checkBox.Name, Source, false) == 0)
                                 {
                                     // Any value other than Checked or Unchecked leaves the box
                                     // unchanged.
                                     if (Operators.CompareString(Right, "Checked", false) == 0)
-                                        item.Checked = true;
+                                        checkBox.Checked = true;
                                     if (Operators.CompareString(Right, "Unchecked", false) == 0)
-                                        item.Checked = false;
+                                        checkBox.Checked = false;
                                 }
                             }
                         }
@@ -2015,27 +2009,25 @@ namespace Shingles
                 this.OFID = this.SaveFileDialog1.FileName;
                 FileSystem.FileOpen(1, this.OFID, OpenMode.Output);
                 this.Notes.Text = "";
-                foreach (TextBox textBox1 in this.Controls.OfType<TextBox>())
+                foreach (TextBox textBox in this.Controls.OfType<TextBox>())
                 {
-                    TextBox textBox1_1 = textBox1;
                     // Notes is skipped because it holds status text and not a parameter.
-                    if (Operators.CompareString(textBox1_1.Name, "Notes", false) != 0)
+                    if (Operators.CompareString(textBox.Name, "Notes", false) != 0)
                     {
-                        string Expression = textBox1_1.Text;
+                        string Expression = textBox.Text;
                         // An empty box is written as NULL, which keeps the Name|Value form intact.
                         // When the file is loaded back, that box's text becomes NULL.
                         if (Strings.Len(Expression) == 0)
                             Expression = "NULL";
-                        FileSystem.PrintLine(1, textBox1_1.Name + "|" + Expression);
+                        FileSystem.PrintLine(1, textBox.Name + "|" + Expression);
                     }
                 }
-                foreach (CheckBox checkBox1 in this.Controls.OfType<CheckBox>())
+                foreach (CheckBox checkBox in this.Controls.OfType<CheckBox>())
                 {
-                    CheckBox checkBox1_1 = checkBox1;
                     // These two words are the only values the load handler recognises for a check
                     // box.
-                    string Expression = !checkBox1_1.Checked ? "Unchecked" : "Checked";
-                    FileSystem.PrintLine(1, checkBox1_1.Name + "|" + Expression);
+                    string Expression = !checkBox.Checked ? "Unchecked" : "Checked";
+                    FileSystem.PrintLine(1, checkBox.Name + "|" + Expression);
                 }
                 this.Notes.Text = "Parameters Saved to " + this.OFID;
                 FileSystem.FileClose(1);
