@@ -1924,10 +1924,10 @@ namespace Shingles
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
         private void Button1_Click_1(object sender, EventArgs e)
         {
-            string Expression1 = "";
-            string Source = "";
-            string Right = "";
-            int num;
+            string line = "";
+            string controlName = "";
+            string value = "";
+            int barPosition;
             this.OpenFileDialog1.FileName = "*.CFG";
             this.OpenFileDialog1.Filter = "Configuration File | *.CFG |All Files| *.*";
             this.OpenFileDialog1.DefaultExt = "CFG";
@@ -1945,38 +1945,38 @@ namespace Shingles
                     {
                         // Input reads one comma-separated field at a time. The saved lines contain no
                         // commas, so each field is one Name|Value line.
-                        FileSystem.Input(1, ref Expression1);
-                        num = Strings.InStr(Expression1, "|", CompareMethod.Binary);
-                        if (num > 0)
+                        FileSystem.Input(1, ref line);
+                        barPosition = Strings.InStr(line, "|", CompareMethod.Binary);
+                        if (barPosition > 0)
                         {
-                            // Source is the text before the first |, and Right is up to 999 characters
-                            // after it.
-                            Source = Strings.Mid(Expression1, 1, checked(num - 1));
-                            Right = Strings.Mid(Expression1, checked(num + 1), 999);
+                            // controlName is the text before the first |, and value is up to 999
+                            // characters after it.
+                            controlName = Strings.Mid(line, 1, checked(barPosition - 1));
+                            value = Strings.Mid(line, checked(barPosition + 1), 999);
                         }
                         else
-                            Interaction.MsgBox("Illegal Configuration Input Line " + Expression1 + ".", MsgBoxStyle.OkOnly);
+                            Interaction.MsgBox("Illegal Configuration Input Line " + line + ".", MsgBoxStyle.OkOnly);
                         // Only names that start with TextBox or CheckBox are applied, matched exactly
                         // by control name. This means the Notes box is never overwritten by a load.
-                        if (Operators.CompareString(Strings.Mid(Source, 1, 7), "TextBox", false) == 0)
+                        if (Operators.CompareString(Strings.Mid(controlName, 1, 7), "TextBox", false) == 0)
                         {
                             foreach (TextBox textBox in this.Controls.OfType<TextBox>())
                             {
-                                if (Operators.CompareString(textBox.Name, Source, false) == 0)
-                                    textBox.Text = Right;
+                                if (Operators.CompareString(textBox.Name, controlName, false) == 0)
+                                    textBox.Text = value;
                             }
                         }
-                        if (Operators.CompareString(Strings.Mid(Source, 1, 8), "CheckBox", false) == 0)
+                        if (Operators.CompareString(Strings.Mid(controlName, 1, 8), "CheckBox", false) == 0)
                         {
                             foreach (CheckBox checkBox in this.Controls.OfType<CheckBox>())
                             {
-                                if (Operators.CompareString(checkBox.Name, Source, false) == 0)
+                                if (Operators.CompareString(checkBox.Name, controlName, false) == 0)
                                 {
                                     // Any value other than Checked or Unchecked leaves the box
                                     // unchanged.
-                                    if (Operators.CompareString(Right, "Checked", false) == 0)
+                                    if (Operators.CompareString(value, "Checked", false) == 0)
                                         checkBox.Checked = true;
-                                    if (Operators.CompareString(Right, "Unchecked", false) == 0)
+                                    if (Operators.CompareString(value, "Unchecked", false) == 0)
                                         checkBox.Checked = false;
                                 }
                             }
@@ -2014,20 +2014,20 @@ namespace Shingles
                     // Notes is skipped because it holds status text and not a parameter.
                     if (Operators.CompareString(textBox.Name, "Notes", false) != 0)
                     {
-                        string Expression = textBox.Text;
+                        string value = textBox.Text;
                         // An empty box is written as NULL, which keeps the Name|Value form intact.
                         // When the file is loaded back, that box's text becomes NULL.
-                        if (Strings.Len(Expression) == 0)
-                            Expression = "NULL";
-                        FileSystem.PrintLine(1, textBox.Name + "|" + Expression);
+                        if (Strings.Len(value) == 0)
+                            value = "NULL";
+                        FileSystem.PrintLine(1, textBox.Name + "|" + value);
                     }
                 }
                 foreach (CheckBox checkBox in this.Controls.OfType<CheckBox>())
                 {
                     // These two words are the only values the load handler recognises for a check
                     // box.
-                    string Expression = !checkBox.Checked ? "Unchecked" : "Checked";
-                    FileSystem.PrintLine(1, checkBox.Name + "|" + Expression);
+                    string value = !checkBox.Checked ? "Unchecked" : "Checked";
+                    FileSystem.PrintLine(1, checkBox.Name + "|" + value);
                 }
                 this.Notes.Text = "Parameters Saved to " + this.OFID;
                 FileSystem.FileClose(1);
