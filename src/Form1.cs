@@ -13,9 +13,8 @@ namespace Shingles
     {
         public Form1()
         {
-            // The Load event is wired to Form1_Enter, so the version label and height preview are
-            // filled when the form first loads.
-            this.Load += new EventHandler(Form1_Enter);
+            // Form1_Load fills the version label and height preview when the form first loads.
+            this.Load += new EventHandler(Form1_Load);
             this.thisdate = DateAndTime.Today;
             this.crlf = "\r\n";
             this.version = "Version 0.04  22JUL22";
@@ -1888,7 +1887,7 @@ namespace Shingles
         {
         }
 
-        private void Form1_Enter(object sender, EventArgs e)
+        private void Form1_Load(object sender, EventArgs e)
         {
             this.Label11.Text = this.version;
             // The preview runs once when the form loads, so Notes shows a height before the user
